@@ -1,7 +1,7 @@
 namespace UnityEngine.Scripting
 {
 	/// <summary>
-	/// Flags code that native engine code calls; its settings have setters only.
+	/// Flags code that native engine code calls.
 	/// </summary>
 	internal class RequiredByNativeCodeAttribute : System.Attribute
 	{
@@ -10,11 +10,13 @@ namespace UnityEngine.Scripting
 
 		public bool Optional
 		{
+			get { return optional; }
 			set { optional = value; }
 		}
 
 		public bool GenerateProxy
 		{
+			get { return generateProxy; }
 			set { generateProxy = value; }
 		}
 	}
@@ -26,7 +28,7 @@ namespace UnityEngine
 	{
 		public static string Format(string fmt, params object[] args)
 		{
-			return null;
+			return System.String.Format(fmt, args);
 		}
 	}
 }
