@@ -14,7 +14,7 @@ namespace UnityEngine
 		public static T FromJson<T>(string json)
 		{
 			// Casting the object result to T unboxes it when T is a value type.
-			return (T)(object)FromJsonInternal(json, null, typeof(T));
+			return (T)FromJsonInternal(json, null, typeof(T));
 		}
 
 		public static object FromJson(string json, Type type)
