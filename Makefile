@@ -3,7 +3,7 @@ all: engine Engine.dll Example.exe
 engine: stubs/engine.c
 	cc -o $@ $< `pkg-config --cflags --libs mono-2`
 
-Engine.dll: */src/*.cs
+Engine.dll: src/UnityEngine/*.cs
 	mcs -t:library -out:$@ $^
 
 Example.exe: example/Example.cs Engine.dll
