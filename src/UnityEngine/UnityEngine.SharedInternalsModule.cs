@@ -28,7 +28,7 @@ namespace UnityEngine
 	{
 		public static string Format(string fmt, params object[] args)
 		{
-			return System.String.Format(fmt, args);
+			return string.Format(fmt, args);
 		}
 	}
 }
